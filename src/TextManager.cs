@@ -793,6 +793,26 @@ namespace LanleLia.Text
 			textTable.Add("dt_Cancel", "Annuleren");
 			textTable.Add("ru_Cancel", "Отмена");
 			textTable.Add("pl_Cancel", "Anuluj");
+
+			textPresenceTable.Add("en_MainMenu", "In the main menu");
+			textPresenceTable.Add("it_MainMenu", "Nel menu principale");
+			textPresenceTable.Add("fr_MainMenu", "Dans le menu principal");
+			textPresenceTable.Add("de_MainMenu", "Im Hauptmenü");
+			textPresenceTable.Add("sp_MainMenu", "En el menú principal");
+			textPresenceTable.Add("pt_MainMenu", "No menu principal");
+			textPresenceTable.Add("dt_MainMenu", "In het hoofdmenu");
+			textPresenceTable.Add("ru_MainMenu", "В главном меню");
+			textPresenceTable.Add("pl_MainMenu", "W menu głównym");
+
+			textPresenceTable.Add("en_Playing", "Playing");
+			textPresenceTable.Add("it_Playing", "In gioco");
+			textPresenceTable.Add("fr_Playing", "En jeu");
+			textPresenceTable.Add("de_Playing", "Im Spiel");
+			textPresenceTable.Add("sp_Playing", "Jugando");
+			textPresenceTable.Add("pt_Playing", "A jogar");
+			textPresenceTable.Add("dt_Playing", "Aan het spelen");
+			textPresenceTable.Add("ru_Playing", "Играет");
+			textPresenceTable.Add("pl_Playing", "W grze");
 		}
 
 		/// <summary>

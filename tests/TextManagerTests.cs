@@ -73,6 +73,15 @@ public class TextManagerTests
 	}
 
 	[Fact]
+	public void GetPresenceTextReadsThePresenceTableAlone()
+	{
+		TextManager textManager = Fresh("it-IT");
+		Assert.Equal("Nel menu principale", textManager.GetPresenceText("MainMenu"));
+		Assert.Equal("Im Spiel", textManager.GetPresenceText("Playing", "de"));
+		Assert.Equal("!notfound!", textManager.GetPresenceText("Play"));
+	}
+
+	[Fact]
 	public void FindLanguageTakesSavedThenDeviceThenEnglish()
 	{
 		TextManager textManager = Fresh("it-IT");

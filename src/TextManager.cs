@@ -771,7 +771,7 @@ namespace LanleLia.Text
 			textTable.Add("sp_LogoutStarted", "Estás finalizando tu sesión...");
 			textTable.Add("pt_LogoutStarted", "Estás a encerrar a sessão...");
 			textTable.Add("dt_LogoutStarted", "Je wordt afgemeld...");
-			textTable.Add("ru_LogoutStarted", "Выполняется вход...");
+			textTable.Add("ru_LogoutStarted", "Выполняется выход...");
 			textTable.Add("pl_LogoutStarted", "Trwa wylogowywanie...");
 
 			textTable.Add("en_CallAccountPicker", "Changing the active user can result in data loss.");

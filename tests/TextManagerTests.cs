@@ -59,6 +59,7 @@ public class TextManagerTests
 		TextManager textManager = Fresh("it-IT");
 		Assert.Equal("GIOCA", textManager.GetText("Play"));
 		Assert.Equal("JOUER", textManager.GetText("Play", "fr"));
+		Assert.Equal("Выполняется выход...", textManager.GetText("LogoutStarted", "ru"));
 
 		TextWriter console = Console.Out;
 		StringWriter log = new StringWriter();

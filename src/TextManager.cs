@@ -26,11 +26,11 @@ namespace LanleLia.Text
 			public string displayWord;
 			public SystemLanguage unityVar;
 			/// <summary>
-			/// p1 is the picker label, p2 the device language that selects this entry.
+			/// displayWord is the picker label, unityVar the device language that selects this entry.
 			/// </summary>
-			public infoLang(string p1, SystemLanguage p2) {
-				displayWord = p1;
-				unityVar = p2;
+			public infoLang(string displayWord, SystemLanguage unityVar) {
+				this.displayWord = displayWord;
+				this.unityVar = unityVar;
 			}
 
 		};
